@@ -1,0 +1,6 @@
+namespace MinoTia.WSEventing.DTO
+{
+    public class Message
+    {
+    }
+}
